@@ -232,10 +232,19 @@ namespace Valsanex
 
         private void btnSetAddress_Click(object sender, EventArgs e)
         {
-            // Convert.ToInt32 throws FormatException on non-numeric text. The two bytes are sent
-            // high byte first, so 65535 becomes {0xFF, 0xFF}. Only the low 16 bits are sent, so
-            // 65536 sends {0x00, 0x00}.
-            int addr = Convert.ToInt32(txtAddr.Text);
+            // Empty or non-numeric text, or a number beyond int's range, is reported and nothing
+            // is sent. The two bytes are sent high byte first, so 65535 becomes {0xFF, 0xFF}.
+            // Only the low 16 bits are sent, so 65536 sends {0x00, 0x00}.
+            int addr;
+            try
+            {
+                addr = Convert.ToInt32(txtAddr.Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
             ByteBuilder bytebuilder = new ByteBuilder();
 
             bytebuilder.Append((byte)(addr >> 8));

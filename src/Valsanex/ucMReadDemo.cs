@@ -339,19 +339,21 @@ namespace Valsanex
                 }
                 // Opened for append, so each export adds every listed EPC again after earlier
                 // ones.
-                StreamWriter sw = new StreamWriter(dirData + "\\outdata.txt", true);
-                foreach (ListViewItem item in listViewEPC.Items)
+                using (StreamWriter sw = new StreamWriter(dirData + "\\outdata.txt", true))
                 {
+                    foreach (ListViewItem item in listViewEPC.Items)
+                    {
 
-                    string str = item.SubItems[2].Text;
-                    sw.WriteLine(str);
-                    sw.Flush();
+                        string str = item.SubItems[2].Text;
+                        sw.WriteLine(str);
+                        sw.Flush();
+                    }
                 }
-                sw.Close();
-                sw = null;
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+                return;
             }
             MessageBox.Show("Save OK!");
         }

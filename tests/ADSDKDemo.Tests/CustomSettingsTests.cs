@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 using ADSDK.Initializer;
 using Xunit;
@@ -30,7 +29,8 @@ namespace ADSDKDemo.Tests
                 Assert.Equal("258", address.Text);
 
                 address.Text = "abc";
-                Assert.Throws<FormatException>(() => w.Find<Button>("btnSetAddress").PerformClick());
+                Assert.NotNull(w.ClickForMessage("btnSetAddress"));
+                Assert.Equal(258, SystemPub.ADRcp.Address);
             }
         }
 

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ADSDK.Device;
 using Xunit;
@@ -111,26 +110,19 @@ namespace ADSDKDemo.Tests
                 Window.Pump(300);
                 w.Click("btnReadMultiple");
 
-                string message = null;
-                Timer closer = new Timer { Interval = 100 };
-                closer.Tick += (s, e) =>
-                {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                    if (box == null) return;
-                    // Mono's message box keeps its text in this field.
-                    message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-                    box.Close();
-                };
-                closer.Start();
-                w.Click("btnExport");
-                w.Click("btnExport");
-                closer.Stop();
-
-                Assert.Equal("Save OK!", message);
+                w.ClickForMessage("btnExport");
+                Assert.Equal("Save OK!", w.ClickForMessage("btnExport"));
                 string[] epcs = { "E20000172211010218905A3C", "E2801130200020A1B2C3D4E5", "300833B2DDD9014000000001" };
                 Assert.Equal(epcs.Concat(epcs), File.ReadAllLines(file));
+
+                // A folder where the file should be: the export fails and says so.
+                File.Delete(file);
+                Directory.CreateDirectory(file);
+                string failure = w.ClickForMessage("btnExport");
+                Directory.Delete(file);
+                Assert.NotNull(failure);
+                Assert.NotEqual("Save OK!", failure);
             }
-            File.Delete(file);
         }
 
         [Fact]

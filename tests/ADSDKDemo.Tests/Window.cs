@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using ADSDK.Initializer;
@@ -43,6 +44,25 @@ namespace ADSDKDemo.Tests
         {
             Find<Button>(button).PerformClick();
             Pump(100);
+        }
+
+        /// <summary>Clicks a button that shows a message box, closes the box and returns its text.</summary>
+        public string ClickForMessage(string button)
+        {
+            string message = null;
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
+            closer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (box == null) return;
+                // Mono's message box keeps its text in this field.
+                message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                box.Close();
+            };
+            closer.Start();
+            Click(button);
+            closer.Stop();
+            return message;
         }
 
         public void Dispose()
