@@ -85,7 +85,7 @@ namespace ADSDKDemo
                     // accepted and 0x01 is not.
                     if (Data.Length > 12 && (Data.Type & 0x7F) == 0x00)
                     {
-                        string res = Encoding.ASCII.GetString(Data.Payload, 0, (int)Data.Length); //版本信息
+                        string res = Encoding.ASCII.GetString(Data.Payload, 0, Data.Length); //版本信息
                     }
                     break;
                 case 129:
@@ -174,7 +174,7 @@ namespace ADSDKDemo
                 () => AdpmmCommand.GetModulation(SystemPub.ADRcp),      //调制方式/下行链路速度/会话
                 () => AdpmmCommand.GetAddress(SystemPub.ADRcp),         //设备地址
                 () => AdpmmCommand.GetBaudrate(SystemPub.ADRcp),        //波特率
-                () => AdpmmCommand.GetIOMode(SystemPub.ADRcp, (byte)1)  //指定端口模式
+                () => AdpmmCommand.GetIOMode(SystemPub.ADRcp, 1)        //指定端口模式
             };
             foreach (Func<bool> query in queries)
             {

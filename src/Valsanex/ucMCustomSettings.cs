@@ -163,7 +163,6 @@ namespace Valsanex
         public void ParseRsp(ProtocolPacket Data)
         {
             int no = 0;
-            int Len = Data.Length;
 
             switch (Data.Code)
             {
@@ -291,13 +290,12 @@ namespace Valsanex
 
         private void btnSetGpio_Click(object sender, EventArgs e)
         {
-            int status = cmbGPIOMode.SelectedIndex;
             // Only data[0] is changed. These mode bytes mirror the decoding of the 0xd6 reply in
             // ParseRsp, so a Get after a Set shows the same entry. No selection (-1) falls to
             // default and sends 0x00.
             byte[] data = { 0x00, 0x00, 0x03, 0x00 };
 
-            switch (status)
+            switch (cmbGPIOMode.SelectedIndex)
             {
                 case 1:
                     data[0] = 0x41;

@@ -155,11 +155,7 @@ namespace Valsanex
         /// <param name="Data">应答数据</param>
         public void ParseRsp(ProtocolPacket Data)
         {
-            Byte ret;
-
-            ret = Data.Code;
-
-            switch (ret)
+            switch (Data.Code)
             {
                 case 32:
                     #region 盘存功能
@@ -343,9 +339,7 @@ namespace Valsanex
                 {
                     foreach (ListViewItem item in listViewEPC.Items)
                     {
-
-                        string str = item.SubItems[2].Text;
-                        sw.WriteLine(str);
+                        sw.WriteLine(item.SubItems[2].Text);
                         sw.Flush();
                     }
                 }
