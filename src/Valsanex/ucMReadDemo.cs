@@ -142,9 +142,9 @@ namespace Valsanex
             // take 3, so 0xC0 gives -64 + 20 - 3 = -47.
             iret = (SByte)rssi;
 
-            iret -= Convert.ToInt32("-20", 10);
+            iret += 20;
 
-            iret -= Convert.ToInt32("3", 10);
+            iret -= 3;
 
             return iret.ToString();
         }
