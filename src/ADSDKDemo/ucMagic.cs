@@ -53,13 +53,13 @@ namespace ADSDKDemo
                 };
                 //-----自定义变量-----//
                 string[] values = ADSDK.Initializer.IniSettings.LoadLanguage("magic/base", keys, cnValues, hkValues);
-                int intValue = 0;              
+                int index = 0;              
                 //-----begin-----//       
-                tabReadDemo.Text = values[intValue++];
-                tabBaseSettings.Text = values[intValue++];
-                tabSeniorSettings.Text = values[intValue++];
-                tabCustomSettings.Text = values[intValue++];
-                tabWriteEPC.Text = values[intValue++];          
+                tabReadDemo.Text = values[index++];
+                tabBaseSettings.Text = values[index++];
+                tabSeniorSettings.Text = values[index++];
+                tabCustomSettings.Text = values[index++];
+                tabWriteEPC.Text = values[index++];          
                 //-----end-----//
             }
             catch

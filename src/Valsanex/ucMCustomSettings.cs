@@ -310,8 +310,7 @@ namespace Valsanex
                     data[0] = 0x00;
                     break;
             }
-            ADSDK.Device.Reader.Adpmm.
-                AdpmmCommand.SetIOMode(SystemPub.ADRcp, 0x01, data);
+            AdpmmCommand.SetIOMode(SystemPub.ADRcp, 0x01, data);
         }
     }
 }
